@@ -1,0 +1,7 @@
+public class GameUI {
+	public static GameUI instance = new GameUI();
+
+	public void hideGuide() {
+		GuideItem.forceGuiding = false;
+	}
+}

@@ -1,0 +1,6 @@
+public class GuideItem {
+	public enum GuideType { None, Drift }
+
+	public static bool forceGuiding;
+	public static GuideType curGuideType;
+}

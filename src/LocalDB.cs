@@ -1,0 +1,3 @@
+public class LocalDB {
+	public static int controlMode;
+}

@@ -1,0 +1,4 @@
+public class RaceScene {
+	public static RaceScene instance = new RaceScene();
+	public XCarEngine playerCarEngine;
+}

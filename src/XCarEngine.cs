@@ -1,0 +1,3 @@
+public class XCarEngine {
+	public XCarInput inputBrake, inputSteerL, inputSteerR;
+}
