@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The engine's part: makes a race's buttons, sends touches, runs frames.
+// Does the engine's part.
 public static class Program {
 	public static XCarEngine Race() {
 		GuideItem.forceGuiding = true;
@@ -17,11 +17,10 @@ public static class Program {
 	}
 
 	public static void Frame(XCarInput input, bool held) {
-		XCarButtonInput button = (XCarButtonInput)input;
 		if (held && !input.pressed) {
-			button.OnPointerDown(null);
+			((XCarButtonInput)input).OnPointerDown(null);
 		} else if (!held && input.pressed) {
-			button.OnPointerUp(null);
+			((XCarButtonInput)input).OnPointerUp(null);
 		}
 		input.SendMessage("Update");
 	}

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine (not rebuilt): only the members the scripts use.
+// A plain stand-in for the Unity engine: only the members the scripts use.
 namespace UnityEngine {
 	public class Transform : System.Collections.Generic.List<object> {
 		public T GetComponent<T>() {
